@@ -1,0 +1,25 @@
+using Google.Protobuf;
+using System.IO;
+using System.Linq;
+
+namespace Tensorflow
+{
+    public static class Extensions
+    {
+
+        public static byte[] ToProtobuf(this ConfigProto cp)
+        {
+            using (MemoryStream ms = new MemoryStream())
+            {
+                using (CodedOutputStream stream = new CodedOutputStream(ms))
+                {
+                    // CodedOutputStream buffers its output, so Flush must come before ToArray or
+                    // trailing bytes are lost.
+                    cp.WriteTo(stream);
+                    stream.Flush();
+                    return ms.ToArray();
+                }
+            }
+        }
+    }
+}
