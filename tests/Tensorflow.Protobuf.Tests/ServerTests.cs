@@ -29,13 +29,8 @@ public class ServerTests
     public void ServerDefRoundTripsThroughBytesAndJson()
     {
         var server = FullServerDef();
-        var parsed = ServerDef.Parser.ParseFrom(server.ToByteArray());
-        Assert.Equal(server, parsed);
-        Assert.Equal(2222, parsed.Port);
-        var json = server.ToString();
-        Assert.Contains("\"jobName\": \"worker\"", json);
-        Assert.Contains("\"port\": 2222", json);
-        Assert.Equal(server, ServerDef.Parser.ParseJson(json));
+        Assert.Equal(2222, RoundTrip.Check(server, "jobName", "port", "clusterDeviceFilters").Port);
+        Assert.Equal(server, ServerDef.Parser.ParseJson(server.ToString()));
         Assert.Same(ServerDef.Descriptor, TensorflowServerReflection.Descriptor.MessageTypes[0]);
     }
 
