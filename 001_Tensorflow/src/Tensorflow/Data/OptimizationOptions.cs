@@ -20,9 +20,9 @@ namespace Tensorflow.Data {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 3 is this message's position among the message types in the file descriptor. It must
+      // Index 0 is this message's position among the message types in the file descriptor. It must
       // stay in step with the order in which messages are declared in the schema.
-      get { return DatasetOptionsReflection.Descriptor.MessageTypes[3]; }
+      get { return DatasetOptionsReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
