@@ -27,9 +27,9 @@ namespace Tensorflow {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [scm::GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 3 is this message's position among the top-level messages of the function file
+      // Index 1 is this message's position among the top-level messages of the function file
       // descriptor, so reordering messages there changes which descriptor is returned.
-      get { return global::Tensorflow.FunctionReflection.Descriptor.MessageTypes[3]; }
+      get { return global::Tensorflow.FunctionReflection.Descriptor.MessageTypes[1]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
