@@ -1,6 +1,7 @@
 using StreamExecutor.Dnn;
 using Tensorflow;
 using Xunit;
+using DataType = StreamExecutor.Dnn.DataType;
 
 public class DnnAutotuningTests
 {
