@@ -7,7 +7,7 @@ static class RoundTrip
     /// Asserts what every job's message must do: it survives bytes, parse and Equals, Clone gives an
     /// equal and separate value, and its JSON names the given fields. Returns the parsed copy.
     /// </summary>
-    public static T Check<T>(T message, params string[] jsonNames) where T : IMessage<T>, new()
+    public static T Check<T>(T message, params string[] jsonNames) where T : class, IMessage<T>, new()
     {
         var parsed = new MessageParser<T>(() => new T()).ParseFrom(message.ToByteArray());
         Assert.Equal(message, parsed);
