@@ -4,7 +4,7 @@ using Xunit;
 static class RoundTrip
 {
     /// <summary>
-    /// Asserts what every job's message must do: it survives bytes, parse and Equals, Clone gives an
+    /// Asserts what every message must do: it survives bytes, parse and Equals, Clone gives an
     /// equal and separate value, and its JSON names the given fields. Returns the parsed copy.
     /// </summary>
     public static T Check<T>(T message, params string[] jsonNames) where T : class, IMessage<T>, new()

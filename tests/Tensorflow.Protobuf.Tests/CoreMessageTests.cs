@@ -2,7 +2,7 @@ using Tensorflow;
 using Tensorflow.Data;
 using Xunit;
 
-public class HolderlessClassesTests
+public class CoreMessageTests
 {
     [Fact]
     public void NameAttrListRoundTripsWithTwoAttrs()
