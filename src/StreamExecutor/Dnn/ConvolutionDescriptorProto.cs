@@ -159,9 +159,9 @@ public sealed class ConvolutionDescriptorProto : pb::IMessage<ConvolutionDescrip
     hash ^= paddings_.GetHashCode();
     hash ^= strides_.GetHashCode();
     hash ^= dilations_.GetHashCode();
-    if (ComputeMode != default(global::StreamExecutor.Dnn.DataType)) hash ^= ComputeMode.GetHashCode();
+    if (ComputeMode != global::StreamExecutor.Dnn.DataType.KFloat) hash ^= ComputeMode.GetHashCode();
     if (GroupCount != 0) hash ^= GroupCount.GetHashCode();
-    if (ConvolutionMode != default(global::StreamExecutor.Dnn.ConvolutionMode)) hash ^= ConvolutionMode.GetHashCode();
+    if (ConvolutionMode != global::StreamExecutor.Dnn.ConvolutionMode.CrossCorrelation) hash ^= ConvolutionMode.GetHashCode();
     if (Name.Length != 0) hash ^= Name.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
@@ -186,7 +186,7 @@ public sealed class ConvolutionDescriptorProto : pb::IMessage<ConvolutionDescrip
     dilations_.WriteTo(ref output, _repeated_dilations_codec);
     // A scalar equal to its default is not written, so a zero GroupCount or an empty Name never
     // reaches the wire and reads back as the default.
-    if (ComputeMode != default(global::StreamExecutor.Dnn.DataType)) {
+    if (ComputeMode != global::StreamExecutor.Dnn.DataType.KFloat) {
       output.WriteRawTag(32);
       output.WriteEnum((int) ComputeMode);
     }
@@ -194,7 +194,7 @@ public sealed class ConvolutionDescriptorProto : pb::IMessage<ConvolutionDescrip
       output.WriteRawTag(40);
       output.WriteInt32(GroupCount);
     }
-    if (ConvolutionMode != default(global::StreamExecutor.Dnn.ConvolutionMode)) {
+    if (ConvolutionMode != global::StreamExecutor.Dnn.ConvolutionMode.CrossCorrelation) {
       output.WriteRawTag(48);
       output.WriteEnum((int) ConvolutionMode);
     }
@@ -215,7 +215,7 @@ public sealed class ConvolutionDescriptorProto : pb::IMessage<ConvolutionDescrip
     size += paddings_.CalculateSize(_repeated_paddings_codec);
     size += strides_.CalculateSize(_repeated_strides_codec);
     size += dilations_.CalculateSize(_repeated_dilations_codec);
-    if (ComputeMode != default(global::StreamExecutor.Dnn.DataType)) {
+    if (ComputeMode != global::StreamExecutor.Dnn.DataType.KFloat) {
       // The 1 counts the tag byte. Every field number here is below 16, so each tag fits in one
       // byte (e.g. 4 << 3 = 32).
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ComputeMode);
@@ -223,7 +223,7 @@ public sealed class ConvolutionDescriptorProto : pb::IMessage<ConvolutionDescrip
     if (GroupCount != 0) {
       size += 1 + pb::CodedOutputStream.ComputeInt32Size(GroupCount);
     }
-    if (ConvolutionMode != default(global::StreamExecutor.Dnn.ConvolutionMode)) {
+    if (ConvolutionMode != global::StreamExecutor.Dnn.ConvolutionMode.CrossCorrelation) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ConvolutionMode);
     }
     if (Name.Length != 0) {
@@ -247,13 +247,13 @@ public sealed class ConvolutionDescriptorProto : pb::IMessage<ConvolutionDescrip
     dilations_.Add(other.dilations_);
     // Scalars are copied only when non-default, so a merge can never reset a field to zero, the
     // default enum or an empty name.
-    if (other.ComputeMode != default(global::StreamExecutor.Dnn.DataType)) {
+    if (other.ComputeMode != global::StreamExecutor.Dnn.DataType.KFloat) {
       ComputeMode = other.ComputeMode;
     }
     if (other.GroupCount != 0) {
       GroupCount = other.GroupCount;
     }
-    if (other.ConvolutionMode != default(global::StreamExecutor.Dnn.ConvolutionMode)) {
+    if (other.ConvolutionMode != global::StreamExecutor.Dnn.ConvolutionMode.CrossCorrelation) {
       ConvolutionMode = other.ConvolutionMode;
     }
     if (other.Name.Length != 0) {
