@@ -1,6 +1,5 @@
 using Google.Protobuf;
 using System.IO;
-using System.Linq;
 
 namespace Tensorflow
 {
